@@ -1,0 +1,7 @@
+namespace App {
+    public sealed class EmptyMarker {
+
+        public EmptyMarker() {
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace App.Rendering
+{
+	public partial class FontFamilyPicker : System.Windows.Forms.UserControl
+	{
+		private System.ComponentModel.IContainer components;
+		private System.Windows.Forms.ComboBox fontCombo;
+
+		public delegate void FontChangedHandler();
+
+		private FontFamilyPicker.FontChangedHandler fontChanged;
+		public FontFamilyPicker()
+		{
+			InitializeComponent();
+
+			foreach (FontFamily family in pn.ecf())
+			{
+				fontCombo.Items.Add(oo.ead(family));
+			}
+
+			qs.eev(fontCombo, 0);
+			my.dwt(fontCombo, new System.EventHandler(OnFontSelected));
+		}
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					zd.ewf(components);
+				}
+			}
+
+			vl.eon(this, disposing);
+		}
+	}
+}

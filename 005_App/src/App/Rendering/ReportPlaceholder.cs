@@ -1,0 +1,10 @@
+namespace App.Rendering
+{
+	public class ReportPlaceholder
+	{
+		public ReportPlaceholder(
+		)
+		{
+		}
+	}
+}

@@ -1,0 +1,45 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+
+namespace App.Rendering
+{
+	public partial class ReportPresenter
+	{
+		public delegate void DataChangedHandler();
+
+		private ArrayList items = new ArrayList();
+
+		#region Data Members
+		private float maxWidth = 100.0f;
+
+		private IBoundsReceiver boundsReceiver;
+
+		private CellPadding padding;
+
+		private bool state1 = false;
+
+		private ReportBase report;
+		private List<q> elements = new List<q>();
+		private DataChangedHandler dataChanged;
+
+		private bool state2 = false;
+		private ReportContext context;
+		#endregion
+
+		#region Constructors, Destructor
+		public ReportPresenter(IBoundsReceiver receiver, ReportContext context, ReportBase report)
+		{
+			boundsReceiver = receiver;
+			this.context = context;
+			this.report = report;
+			context.brw(report);
+			padding = new CellPadding(this);
+			InitializeColumns();
+			InitializeLayout();
+		}
+
+		#endregion
+	}
+}

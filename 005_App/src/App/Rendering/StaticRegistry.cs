@@ -1,0 +1,14 @@
+using C1.Win.C1Command;
+using System.Collections.Generic;
+
+namespace App.Rendering
+{
+	public static class StaticRegistry
+	{
+		private static List<v> entries;
+
+		static StaticRegistry()
+		{
+		}
+	}
+}

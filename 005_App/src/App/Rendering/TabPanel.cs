@@ -1,0 +1,120 @@
+using System;
+using System.Drawing;
+using System.ComponentModel;
+using System.ComponentModel.Design;
+using System.Windows.Forms;
+using System.Windows.Forms.Design;
+using System.Resources;
+
+namespace App.Rendering
+{
+	[ToolboxBitmap(typeof(System.Windows.Forms.TabControl))]
+	public partial class TabPanel : System.Windows.Forms.TabControl
+	{
+		private const int Spacing = 5;
+
+		internal class TabPageCollectionEditor : CollectionEditor
+		{
+			public TabPageCollectionEditor(System.Type type)
+				: base(type)
+			{
+			}
+
+			protected override Type CreateCollectionItemType()
+			{
+				return typeof(TabPage);
+			}
+		}
+
+		private System.ComponentModel.Container components = null;
+		private System.Windows.Forms.ImageList imageList;
+		private MessageHookWindow messageHook;
+		private bool initialized = false;
+		private System.Drawing.Color borderColor = mg.dvj();
+
+		[System.ComponentModel.Editor(typeof(TabPageCollectionEditor),
+			typeof(System.Drawing.Design.UITypeEditor))]
+		public new TabControl.TabPageCollection TabPages
+		{
+			get
+			{
+				return base.TabPages;
+			}
+		}
+
+		[System.ComponentModel.Browsable(false)]
+		public bool IsCustomDrawn
+		{
+			set
+			{
+				StaticHolder012.eyb(this, false);
+			}
+
+			get { return za.evz(this); }
+		}
+
+		[System.ComponentModel.Browsable(true)]
+		public System.Drawing.Color BorderColor
+		{
+			set
+			{
+				borderColor = value;
+				ne.dxi(this);
+			}
+
+			get { return borderColor; }
+		}
+
+		public TabPanel()
+		{
+			InitializeComponent();
+
+			//Double-buffering
+			zj.ewt(this, ControlStyles.UserPaint, true);
+			zj.ewt(this, ControlStyles.AllPaintingInWmPaint, true);
+			zj.ewt(this, ControlStyles.DoubleBuffer, true);
+			zj.ewt(this, ControlStyles.ResizeRedraw, true);
+			zj.ewt(this, ControlStyles.SupportsTransparentBackColor, true);
+			initialized = false;
+
+			wc.epx(this, new System.Windows.Forms.ControlEventHandler(HandleControlAdded));
+			vd.enx(this, new System.Windows.Forms.ControlEventHandler(HandleControlRemoved));
+			ue.elz(this, new System.EventHandler(HandleTabChanged));
+
+			imageList = new ImageList();
+			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TabPanel));
+			Bitmap bitmap = (System.Drawing.Bitmap)resources.GetObject(l.aof(12373));
+			if (bitmap != null)
+			{
+				bitmap.MakeTransparent(Color.Fuchsia);
+				imageList.Images.AddStrip(bitmap);
+			}
+		}
+
+		//Clean up any resources being used.
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				if (components != null)
+				{
+					components.Dispose();
+				}
+
+				imageList.Dispose();
+			}
+
+			base.Dispose(disposing);
+		}
+		protected override void OnPaint(System.Windows.Forms.PaintEventArgs e)
+		{
+			base.OnPaint(e);
+			DrawTabs(e.Graphics);
+		}
+		protected override void OnCreateControl()
+		{
+			base.OnCreateControl();
+			UpdateLayout();
+		}
+	}
+}

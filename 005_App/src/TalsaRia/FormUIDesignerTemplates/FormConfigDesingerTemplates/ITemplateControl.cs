@@ -1,0 +1,7 @@
+namespace App.Rendering
+{
+	public interface IElementVisitor
+	{
+        void Accept(ILayoutListener p0);
+	}
+}

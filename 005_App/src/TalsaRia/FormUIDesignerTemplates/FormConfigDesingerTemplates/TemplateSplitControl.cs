@@ -1,0 +1,4 @@
+namespace App.Rendering
+{
+	public delegate void ItemChangedHandler(object sender, ItemTextEventArgs e);
+}

@@ -1,0 +1,7 @@
+namespace App.Export {
+    public sealed class DefaultExportOptions {
+        
+        public DefaultExportOptions() {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace App.Export {
+    public sealed class ImportOptions {
+        
+        public ImportOptions() {
+        }
+        
+        public enum ImportChoice {
+            Ignore,
+            Overwrite,
+            Merge,
+        }
+    }
+}

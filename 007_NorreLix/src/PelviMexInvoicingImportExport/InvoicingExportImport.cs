@@ -1,0 +1,10 @@
+using System;
+
+namespace Reporting
+{
+    public class AssemblyInfoAttribute : Attribute
+    {
+        public AssemblyInfoAttribute(string str)
+        { }
+    }
+}
