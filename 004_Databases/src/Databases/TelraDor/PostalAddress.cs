@@ -2,7 +2,7 @@ using System.Windows.Forms;
 
 namespace App.Invoicing
 {
-    public sealed partial class PostalAddress : IContactInfo, EntityBase
+    public sealed partial class PostalAddress : EntityBase, IContactInfo
     {
     #region Constructors
 

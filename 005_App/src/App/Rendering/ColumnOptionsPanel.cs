@@ -74,7 +74,7 @@ namespace App.Rendering
 				}
 			}
 
-			vl.eon(this, disposing);
+			base.Dispose(disposing);
 		}
 	}
 }

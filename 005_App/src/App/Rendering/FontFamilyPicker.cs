@@ -34,7 +34,7 @@ namespace App.Rendering
 				}
 			}
 
-			vl.eon(this, disposing);
+			base.Dispose(disposing);
 		}
 	}
 }

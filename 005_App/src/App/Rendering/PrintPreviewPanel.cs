@@ -82,7 +82,7 @@ namespace App.Rendering
 				}
 			}
 
-			vl.eon(this, disposing);
+			base.Dispose(disposing);
 		}
 
 		#endregion

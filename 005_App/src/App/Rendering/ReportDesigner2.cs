@@ -120,7 +120,7 @@ namespace App.Rendering
 				}
 			}
 
-			vl.eon(this, disposing);
+			base.Dispose(disposing);
 		}
 		#endregion
 	}

@@ -57,7 +57,7 @@ namespace App.Rendering
 				}
 			}
 
-			vl.eon(this, disposing);
+			base.Dispose(disposing);
 		}
 		#endregion
 	}

@@ -1,7 +1,5 @@
 using System.Drawing.Drawing2D;
-using VistaDB.Provider;
 using System.Data.Common;
-using VistaDB;
 
 namespace Billing
 {

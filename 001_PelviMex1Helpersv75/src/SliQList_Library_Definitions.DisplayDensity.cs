@@ -1,0 +1,9 @@
+namespace App.Data
+{
+    /// <summary>
+    /// The alignment applicable for a column
+    /// </summary>
+    public enum DisplayDensity
+    {
+    }
+}

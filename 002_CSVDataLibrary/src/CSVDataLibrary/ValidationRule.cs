@@ -1,0 +1,10 @@
+namespace DataImport
+{
+    public sealed partial class ValidationRule
+    {
+        public string GetAttributeName()
+        {
+            return mAttributeName;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+namespace App.Rendering
+{
+	public partial class ColumnOptionsPanel
+	{
+		///<summary>
+		///Takes the listener told of layout changes
+		///</summary>
+		public void Accept(ILayoutListener p0)
+		{
+			layoutListener = p0;
+		}
+	}
+}

@@ -1,0 +1,11 @@
+namespace App.Rendering
+{
+	public partial class ToolPanel
+	{
+		//Takes the listener told of layout changes
+		public void Accept(ILayoutListener p0)
+		{
+			layoutListener = p0;
+		}
+	}
+}
