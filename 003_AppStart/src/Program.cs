@@ -10,7 +10,6 @@ namespace App {
         /// </summary>
         [STAThread]
         public static void Main() {
-            Application.EnableVisualStyles();
             Form window = new Form();
             window.Text = "Report Designer";
             window.ClientSize = new System.Drawing.Size(1000, 700);
