@@ -39,8 +39,7 @@ namespace App.Rendering
 		{
 			if (autoFit)
 			{
-				float fit = Math.Min((float)(Width - 2 * pageMargin) / pageWidth, (float)(Height - 2 * pageMargin) / pageHeight);
-				scaleX = scaleY = Math.Max(fit, 0.01f);
+				scaleX = scaleY = Math.Min((float)(Width - 2 * pageMargin) / pageWidth, (float)(Height - 2 * pageMargin) / pageHeight);
 			}
 
 			offsetX = (Width - pageWidth * scaleX) / 2.0f;
@@ -55,11 +54,6 @@ namespace App.Rendering
 			RectangleF page = new RectangleF(offsetX, offsetY, pageWidth * scaleX, pageHeight * scaleY);
 			e.Graphics.FillRectangle(Brushes.White, page);
 			e.Graphics.DrawRectangle(Pens.Black, page.X, page.Y, page.Width, page.Height);
-
-			if (!bounds.IsEmpty)
-			{
-				e.Graphics.DrawRectangle(Pens.Gray, offsetX + bounds.X * scaleX, offsetY + bounds.Y * scaleY, bounds.Width * scaleX, bounds.Height * scaleY);
-			}
 		}
 
 		//A click on the page goes to the point handler in page units
