@@ -26,23 +26,22 @@ namespace Tests
         }
 
         [Fact]
-        public void TheLocationFileIsReadAndTheBackupsInTheFolderAreFound()
+        public void TheBackupsAreFoundInTheFolderTheLocationFileNames()
         {
-            string backups = Path.Combine(root, "backups");
-            Directory.CreateDirectory(backups);
-            File.WriteAllText(Path.Combine(backups, "Billing 2026-02-01.bak"), "");
-            File.WriteAllText(Path.Combine(backups, "Billing 2026-01-01.bak"), "");
-            File.WriteAllText(Path.Combine(backups, "Billing notes.txt"), "");
-            File.WriteAllText(Path.Combine(backups, "Other 2026-01-01.bak"), "");
-            File.WriteAllLines(Path.Combine(root, "BackupLocation.txt"), new[] { @"D:\Saved", "ignored" });
+            string chosen = Path.Combine(root, "chosen");
+            string defaultFolder = Path.Combine(root, "default");
+            Directory.CreateDirectory(chosen);
+            File.WriteAllText(Path.Combine(chosen, "Ledger 2026-12-01.bak"), "");
+            File.WriteAllText(Path.Combine(chosen, "Ledger 2026-11-01.bak"), "");
+            File.WriteAllText(Path.Combine(chosen, "Ledger notes.txt"), "");
+            File.WriteAllLines(Path.Combine(root, "BackupLocation.txt"), new[] { chosen, "ignored" });
 
             bool exists;
-            BackupLocationChecker checker = new BackupLocationChecker(null, 5, root, backups, false, "Billing", out exists);
+            BackupLocationChecker checker = new BackupLocationChecker(null, 4, root, defaultFolder, true, "Ledger", out exists);
 
             Assert.True(exists);
-            Assert.Equal(@"D:\Saved", Field(checker, "BKBackupDirectory"));
-            Assert.Equal(5, Field(checker, "BKAmountOfBackupFiles"));
-            Assert.Equal(new[] { "Billing 2026-01-01.bak", "Billing 2026-02-01.bak" },
+            Assert.False(Directory.Exists(defaultFolder));
+            Assert.Equal(new[] { "Ledger 2026-11-01.bak", "Ledger 2026-12-01.bak" },
                 Array.ConvertAll((string[])Field(checker, "BKBackupDates"), Path.GetFileName));
         }
 

@@ -24,14 +24,14 @@ namespace App.Export {
                 }
                 this.BKPelviMexDataInterface = source;
                 this.BKFileName = fileName;
-                if ((System.IO.Directory.Exists(defaultDirectory) == false)) {
+                if ((System.IO.Directory.Exists(this.BKBackupDirectory) == false)) {
                     if (createDirectory) {
-                        System.IO.Directory.CreateDirectory(defaultDirectory);
+                        System.IO.Directory.CreateDirectory(this.BKBackupDirectory);
                     }
                 }
-                directoryExists = System.IO.Directory.Exists(defaultDirectory);
+                directoryExists = System.IO.Directory.Exists(this.BKBackupDirectory);
                 this.BKAmountOfBackupFiles = amountOfBackupFiles;
-                this.BKBackupDates = WorkbookLoader.FindFiles(defaultDirectory, this.BKCreateFileMask());
+                this.BKBackupDates = WorkbookLoader.FindFiles(this.BKBackupDirectory, this.BKCreateFileMask());
             } catch (System.Exception) {
                 this.BKAmountOfBackupFiles = amountOfBackupFiles;
                 this.BKBackupDates = null;
