@@ -124,7 +124,7 @@ namespace App.Rendering
 		{
 			base.OnMouseUp(e);
 
-			if (IsHeaderHit())
+			if (!IsHeaderHit())
 			{
 				return;
 			}

@@ -47,7 +47,7 @@ namespace App.Rendering
 		{
 			set
 			{
-				StaticHolder012.eyb(this, false);
+				StaticHolder012.eyb(this, value);
 			}
 
 			get { return za.evz(this); }
