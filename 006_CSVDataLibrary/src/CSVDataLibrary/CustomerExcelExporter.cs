@@ -4,7 +4,7 @@ namespace App.Export {
     public sealed partial class CustomerExcelExporter {
         
         public CustomerExcelExporter(CustomerExportSource assemblyInterface, SheetWriter report) {
-            report.CreateFile(System.String.Concat(assemblyInterface.GetSettings().GetDataDirectory(), "Contacts.html", ExportStrings.EXCEL_CUSTOMER_ADDRESS_EXPORT));
+            report.CreateFile(System.String.Concat(assemblyInterface.GetSettings().GetDataDirectory(), ExportStrings.EXCEL_CUSTOMER_ADDRESS_EXPORT));
             report.NewSheet();
             report.SetCellValue(1, 1, ExportStrings.EXCEL_ACCOUNT_NUMBER);
             report.SetCellValue(1, 2, ExportStrings.EXCEL_COMPANY_NAME);
@@ -20,7 +20,7 @@ namespace App.Export {
             int xcol = 1;
             int numberOfItems = RecalculateEndOfAddress(assemblyInterface.GetCustomers());
             int endOfDeliveryAddress = RecalculateEndOfDeliveryAddress(assemblyInterface.GetCustomers());
-            int deliveryAddressColumn = 1;
+            int deliveryAddressColumn = (10 + numberOfItems);
             int itemCounter = 2;
             int num1;
             for (num1 = 11; (num1 
