@@ -115,6 +115,7 @@ namespace Tests
             Assert.True(comparer.Compare(new Row("Hidden", 1, "Amount", 5), new Row("Hidden", 2, "Amount", 5)) == 0);
             Assert.True(comparer.Compare(new Row(), new Row("Amount", 3)) > 0);
             Assert.True(comparer.Compare(new Row("Amount", 3), new Row()) < 0);
+            Assert.Equal(0, comparer.Compare(new Row(), new Row()));
             Assert.Equal(0, comparer.Compare("text", new Row("Amount", 3)));
             Assert.Equal(0, new ColumnSortComparer<object>().Compare(new Row("Amount", 5), new Row("Amount", 3)));
         }

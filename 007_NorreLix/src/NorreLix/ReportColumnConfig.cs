@@ -356,7 +356,7 @@ namespace Reporting
 
             int val;
             if (x == null)
-                return 1;
+                return y == null ? 0 : 1;
             else if (y == null)
                 return -1;
             else
