@@ -70,6 +70,7 @@ namespace App.Invoicing
             m_creditCardName = "";
             m_createdDate = Factory.GetNullDate();
             m_linkedID = -1;
+            m_ID = -1;
             DataType = dataType;
 
             if (null != source)
