@@ -163,6 +163,14 @@ namespace App.Data
             return true;
         }
         /// <summary>
+        /// Hash code that agrees with Equals
+        /// </summary>
+        /// <returns></returns>
+        public override int GetHashCode()
+        {
+            return (DefaultTitle == null) ? 0 : DefaultTitle.GetHashCode();
+        }
+        /// <summary>
         /// Returns a string used as list header text
         /// </summary>
         /// <returns></returns>
