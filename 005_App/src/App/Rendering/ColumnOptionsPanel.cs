@@ -70,7 +70,7 @@ namespace App.Rendering
 				//Calls down to destructor of internal components
 				if (components != null)
 				{
-					zd.ewf(components);
+					components.Dispose();
 				}
 			}
 

@@ -16,13 +16,13 @@ namespace App.Rendering
 		{
 			InitializeComponent();
 
-			foreach (FontFamily family in pn.ecf())
+			foreach (FontFamily family in FontFamily.Families)
 			{
-				fontCombo.Items.Add(oo.ead(family));
+				fontCombo.Items.Add(family.Name);
 			}
 
-			qs.eev(fontCombo, 0);
-			my.dwt(fontCombo, new System.EventHandler(OnFontSelected));
+			fontCombo.SelectedIndex = 0;
+			fontCombo.SelectedIndexChanged += new System.EventHandler(OnFontSelected);
 		}
 		protected override void Dispose(bool disposing)
 		{
@@ -30,7 +30,7 @@ namespace App.Rendering
 			{
 				if (components != null)
 				{
-					zd.ewf(components);
+					components.Dispose();
 				}
 			}
 

@@ -3,7 +3,7 @@ using System.Drawing.Drawing2D;
 namespace App.Rendering {
 	/// <summary>Defines a hatch style property</summary>
 	public class HatchStyleProperty : ad {
-		public HatchStyleProperty() : base(StaticHolder071.fcv(typeof(HatchStyle).TypeHandle)) {
+		public HatchStyleProperty() : base(typeof(HatchStyle)) {
 			dht(HatchStyle.Cross);
 			atz(new HatchStyleEditor());
 			aum(false);

@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Data;
 using System.Windows.Forms;
 using C1.Win.C1Command;
 using System.Collections.Generic;
@@ -71,26 +72,26 @@ namespace App.Rendering
 		public ReportDesigner2()
 		{
 			InitializeComponent();
-			nv.dys(styleEditorPanel, false);
-			nv.dys(reportDesigner, false);
-			nv.dys(designerPanel, false);
-			nv.dys(settingsPanel, false);
-			nv.dys(reportPreviewPanel, false);
-			nv.dys(toolPanel, false);
-			nv.dys(presetPanel, false);
-			nv.dys(reportHeaderPanel, false);
-			nv.dys(columnOptionsPanel, false);
+			styleEditorPanel.Visible = false;
+			reportDesigner.Visible = false;
+			designerPanel.Visible = false;
+			settingsPanel.Visible = false;
+			reportPreviewPanel.Visible = false;
+			toolPanel.Visible = false;
+			presetPanel.Visible = false;
+			reportHeaderPanel.Visible = false;
+			columnOptionsPanel.Visible = false;
 
 			splitContainer.FixedPanel = FixedPanel.Panel2;
-			ReportContext context = new ReportContext(l.aof(768), 8, "");
+			ReportContext context = new ReportContext(StringTable.Get(768), 8, "");
 			ReportPresenter presenter = new ReportPresenter(GetPreviewPanel(), context, report);
 			if (HasLocalData())
 			{
-				presenter.SetDataSource(lz.dut());
+				presenter.SetDataSource(new DataSet());
 			}
 			else
 			{
-				presenter.SetDataSource(StaticHolder170.fkt());
+				presenter.SetDataSource(new DataSet());
 			}
 
 			GetPreviewPanel().SetPointHandler(new PrintPreviewPanel.PointHandler(GetElementAt));
@@ -100,7 +101,7 @@ namespace App.Rendering
 			InitializeDesigner();
 
 			presetPanel.bpt(new PresetPanel.PresetNameProvider(GetPresetName));
-			if (!StaticHolder110.ffz(this))
+			if (!DesignMode)
 			{
 				LoadReport();
 			}
@@ -116,7 +117,7 @@ namespace App.Rendering
 				//Calls down to destructor of internal components
 				if (components != null)
 				{
-					zd.ewf(components);
+					components.Dispose();
 				}
 			}
 

@@ -83,7 +83,7 @@ namespace App.Rendering
 
 			imageList = new ImageList();
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TabPanel));
-			Bitmap bitmap = (System.Drawing.Bitmap)resources.GetObject(l.aof(12373));
+			Bitmap bitmap = (System.Drawing.Bitmap)resources.GetObject(StringTable.Get(12373));
 			if (bitmap != null)
 			{
 				bitmap.MakeTransparent(Color.Fuchsia);
