@@ -5,9 +5,9 @@ namespace App.Rendering
 		///<summary>
 		///Takes the listener told of layout changes
 		///</summary>
-		public void Accept(ILayoutListener p0)
+		public void Accept(ILayoutListener listener)
 		{
-			layoutListener = p0;
+			layoutListener = listener;
 		}
 	}
 }

@@ -47,7 +47,7 @@ namespace App.Rendering
 		private ValueConditionSetting valueCondition;
 		private RangeSetting range;
 		private ConditionKindSetting conditionKind;
-		private a generalSetting;
+		private GeneralSetting generalSetting;
 		private ILayoutListener layoutListener;
 		#endregion
 

@@ -1,7 +1,7 @@
 namespace App.Rendering {
 	public partial class ComboPanel {
 		/// <summary>Required method for Designer support - do not modify the contents of this method with the code editor.</summary>
-		private void dge() {
+		private void InitializeComponent() {
 			this.m_cboList = new System.Windows.Forms.ComboBox();
 			this.SuspendLayout();
 			//

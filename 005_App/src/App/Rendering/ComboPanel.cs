@@ -15,7 +15,7 @@ namespace App.Rendering {
 		/// <summary>List of fast field names</summary>
 		private TextRotationSetting m_oFieldNames = new TextRotationSetting(null);
 		public ComboPanel() : base() {
-			dge();
+			InitializeComponent();
 		}
 		/// <summary>Clean up any resources being used.</summary>
 		protected override void Dispose(bool disposing) {

@@ -1,7 +1,7 @@
 namespace App.Rendering {
 	public partial class DesignerPanel {
 		/// <summary>Required method for Designer support - do not modify the contents of this method with the code editor.</summary>
-		private void ddf() {
+		private void InitializeComponent() {
 			this.components = new System.ComponentModel.Container();
 			this.m_tlpMain = new System.Windows.Forms.TableLayoutPanel();
 			this.m_tlpInner = new System.Windows.Forms.TableLayoutPanel();

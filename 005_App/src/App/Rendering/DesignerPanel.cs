@@ -11,7 +11,7 @@ namespace App.Rendering {
 		/// <summary>The management object</summary>
 		private DashStyleEditor m_oManager;
 		/// <summary>The currently associated template</summary>
-		private w m_oTemplate;
+		private TemplateControl m_oTemplate;
 		/// <summary>Textbox for editing individual controls</summary>
 		private TextBox m_txtEdit;
 		/// <summary>Element list control</summary>
@@ -35,11 +35,11 @@ namespace App.Rendering {
 		/// <summary>Handles placement of element </summary>
 		private ExtendedCellFormat m_oCellFormat;
 		/// <summary>Handles the display of grid lines.</summary>
-		private g m_oGrid;
+		private GridLines m_oGrid;
 		/// <summary>Handles placement of element </summary>
 		private ILayoutListener m_oLayoutListener;
 		public DesignerPanel() : base() {
-			ddf();
+			InitializeComponent();
 		}
 		/// <summary>Clean up any resources being used.</summary>
 		protected override void Dispose(bool disposing) {

@@ -2,27 +2,27 @@ using System.Windows.Forms;
 
 namespace App.Rendering
 {
-	public class a
+	public class GeneralSetting
 	{
 	}
 
-	public class g
+	public class GridLines
 	{
 	}
 
-	public class j
+	public class ValueSource
 	{
 	}
 
-	public class q
+	public class ReportElement
 	{
 	}
 
-	public class v
+	public class ReportMode
 	{
 	}
 
-	public class w
+	public class TemplateControl
 	{
 	}
 
@@ -96,7 +96,7 @@ namespace App.Rendering
 		}
 
 		/// <summary>Sets the horizontal justification</summary>
-		public void bxc(FormatElement.T_HORIZONTAL_JUSTIFICATION justification)
+		public void SetJustification(FormatElement.T_HORIZONTAL_JUSTIFICATION justification)
 		{
 			this.justification = justification;
 		}
@@ -124,7 +124,7 @@ namespace App.Rendering
 		}
 
 		/// <summary>Sets the report of the context</summary>
-		public void brw(ReportBase report)
+		public void SetReport(ReportBase report)
 		{
 			this.report = report;
 		}
@@ -161,7 +161,7 @@ namespace App.Rendering
 		private PresetNameProvider presetNameProvider;
 
 		/// <summary>Sets what gives the name of a preset</summary>
-		public void bpt(PresetNameProvider provider)
+		public void SetPresetNameProvider(PresetNameProvider provider)
 		{
 			presetNameProvider = provider;
 		}

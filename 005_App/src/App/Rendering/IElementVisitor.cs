@@ -2,6 +2,6 @@ namespace App.Rendering
 {
 	public interface IElementVisitor
 	{
-        void Accept(ILayoutListener p0);
+        void Accept(ILayoutListener listener);
 	}
 }

@@ -5,7 +5,7 @@ namespace App.Rendering {
 		/// <summary>Hands the message to the submitted filter</summary>
 		/// <param name="m">The message to process.</param>
 		/// <returns>Non-zero when the filter has handled the message.</returns>
-		private int dfy(ref Message m) {
+		private int FilterMessage(ref Message m) {
 			if (m_oFilter == null) {
 				return 0;
 			}

@@ -25,7 +25,7 @@ namespace App.Rendering {
 		/// <param name="m">The message to process.</param>
 		protected override void WndProc(ref Message m) {
 			if (m_bReverse) {
-				if (dfy(ref m) != 0) {
+				if (FilterMessage(ref m) != 0) {
 					return;
 				}
 			}

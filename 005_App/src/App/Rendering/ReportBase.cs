@@ -17,7 +17,7 @@ namespace App.Rendering
 
 		public abstract void ApplySettings(WatermarkOptions options);
 
-		public abstract v GetMode();
+		public abstract ReportMode GetMode();
 
 		public abstract string GetTitle();
 

@@ -100,7 +100,7 @@ namespace App.Rendering
 
 			InitializeDesigner();
 
-			presetPanel.bpt(new PresetPanel.PresetNameProvider(GetPresetName));
+			presetPanel.SetPresetNameProvider(new PresetPanel.PresetNameProvider(GetPresetName));
 			if (!DesignMode)
 			{
 				LoadReport();

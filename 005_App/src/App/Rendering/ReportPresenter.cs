@@ -21,7 +21,7 @@ namespace App.Rendering
 		private bool state1 = false;
 
 		private ReportBase report;
-		private List<q> elements = new List<q>();
+		private List<ReportElement> elements = new List<ReportElement>();
 		private DataChangedHandler dataChanged;
 
 		private bool state2 = false;
@@ -34,7 +34,7 @@ namespace App.Rendering
 			boundsReceiver = receiver;
 			this.context = context;
 			this.report = report;
-			context.brw(report);
+			context.SetReport(report);
 			padding = new CellPadding(this);
 			InitializeColumns();
 			InitializeLayout();

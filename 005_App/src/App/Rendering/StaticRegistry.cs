@@ -5,7 +5,7 @@ namespace App.Rendering
 {
 	public static class StaticRegistry
 	{
-		private static List<v> entries;
+		private static List<ReportMode> entries;
 
 		static StaticRegistry()
 		{

@@ -3,9 +3,9 @@ namespace App.Rendering
 	public partial class ToolPanel
 	{
 		//Takes the listener told of layout changes
-		public void Accept(ILayoutListener p0)
+		public void Accept(ILayoutListener listener)
 		{
-			layoutListener = p0;
+			layoutListener = listener;
 		}
 	}
 }

@@ -7,7 +7,7 @@ namespace App.Rendering
 	{
 		#region Data Memebers
 		private System.ComponentModel.IContainer components;
-		private w valueControl;
+		private TemplateControl valueControl;
 		private DashStyleEditor dashStyleEditor;
 
 		private C1.Win.C1Command.C1DockingTab dockingTab;
@@ -34,7 +34,7 @@ namespace App.Rendering
 
 		private ValueFormat valueFormat;
 
-		private j source;
+		private ValueSource source;
 		private ILayoutListener layoutListener;
 		#endregion
 

@@ -31,7 +31,7 @@ namespace App.Rendering
 
 		public WatermarkSettings()
 		{
-			alignment.bxc(FormatElement.T_HORIZONTAL_JUSTIFICATION.Centre);
+			alignment.SetJustification(FormatElement.T_HORIZONTAL_JUSTIFICATION.Centre);
 			WatermarkColor = Color.FromArgb(45, 0, 255, 0);
 		}
 
