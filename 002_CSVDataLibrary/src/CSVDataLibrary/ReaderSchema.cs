@@ -187,16 +187,8 @@ namespace DataImport
             TypeOfAttribute = typeOfAttribute;
             if (typeOfAttribute == RuleKind.Decimal)
             {
-                MaxDecimal = new decimal(-1,
-                                         -1,
-                                         -1,
-                                         false,
-                                         0);
-                MinDecimal = new decimal(-1,
-                                         -1,
-                                         -1,
-                                         true,
-                                         0);
+                MaxDecimal = decimal.MaxValue;
+                MinDecimal = decimal.MinValue;
                 return;
             }
             else if (typeOfAttribute == RuleKind.Integer)

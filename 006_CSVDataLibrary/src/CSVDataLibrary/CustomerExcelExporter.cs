@@ -22,53 +22,53 @@ namespace App.Export {
             int endOfDeliveryAddress = RecalculateEndOfDeliveryAddress(assemblyInterface.GetCustomers());
             int deliveryAddressColumn = (10 + numberOfItems);
             int itemCounter = 2;
-            int num1;
-            for (num1 = 11; (num1 
+            int column;
+            for (column = 11; (column 
                         < (10 
-                        + numberOfItems)); num1 = (num1 + 1)) {
-                report.SetCellValue(1, num1, ExportStrings.EXCEL_ADDRESS + itemCounter.ToString());
+                        + numberOfItems)); column = (column + 1)) {
+                report.SetCellValue(1, column, ExportStrings.EXCEL_ADDRESS + itemCounter.ToString());
                 itemCounter = (itemCounter + 1);
             }
-            for (int a = 0; (a 
-                        < assemblyInterface.GetCustomers().Count()); a = (a + 1)) {
-                CustomerRecord b = assemblyInterface.GetCustomers().GetCustomer(a);
+            for (int index = 0; (index 
+                        < assemblyInterface.GetCustomers().Count()); index = (index + 1)) {
+                CustomerRecord customer = assemblyInterface.GetCustomers().GetCustomer(index);
                 xcol = 1;
-                report.SetCellValue(xrow, xcol, b.GetAccountNumber());
+                report.SetCellValue(xrow, xcol, customer.GetAccountNumber());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetCompanyName());
+                report.SetCellValue(xrow, xcol, customer.GetCompanyName());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetTitle());
+                report.SetCellValue(xrow, xcol, customer.GetTitle());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetFirstName());
+                report.SetCellValue(xrow, xcol, customer.GetFirstName());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetLastName());
+                report.SetCellValue(xrow, xcol, customer.GetLastName());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetPhoneNumber());
+                report.SetCellValue(xrow, xcol, customer.GetPhoneNumber());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetMobileNumber());
+                report.SetCellValue(xrow, xcol, customer.GetMobileNumber());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetEmailAddress());
+                report.SetCellValue(xrow, xcol, customer.GetEmailAddress());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetFaxNumber());
+                report.SetCellValue(xrow, xcol, customer.GetFaxNumber());
                 xcol = (xcol + 1);
-                xcol = CheckDeliveryAddress(numberOfItems, xrow, xcol, report, b.GetAddress());
+                xcol = CheckDeliveryAddress(numberOfItems, xrow, xcol, report, customer.GetAddress());
                 deliveryAddressColumn = xcol;
-                xcol = CheckDeliveryAddress(endOfDeliveryAddress, xrow, xcol, report, b.GetDeliveryAddress());
-                report.SetCellValue(xrow, xcol, b.GetWebsite());
+                xcol = CheckDeliveryAddress(endOfDeliveryAddress, xrow, xcol, report, customer.GetDeliveryAddress());
+                report.SetCellValue(xrow, xcol, customer.GetWebsite());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetCustomField());
+                report.SetCellValue(xrow, xcol, customer.GetCustomField());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetPaymentTerms().GetMessage());
+                report.SetCellValue(xrow, xcol, customer.GetPaymentTerms().GetMessage());
                 xcol = (xcol + 1);
-                report.SetCellValue(xrow, xcol, b.GetPaymentTerms().GetDays());
+                report.SetCellValue(xrow, xcol, customer.GetPaymentTerms().GetDays());
                 xrow = (xrow + 1);
             }
             report.SetCellValue(1, deliveryAddressColumn, ExportStrings.EXCEL_DELIVERY_ADDRESS + "1");
             itemCounter = 2;
-            for (num1 = (deliveryAddressColumn + 1); (num1 
+            for (column = (deliveryAddressColumn + 1); (column 
                         <= (deliveryAddressColumn 
-                        + (endOfDeliveryAddress - 1))); num1 = (num1 + 1)) {
-                report.SetCellValue(1, num1, ExportStrings.EXCEL_DELIVERY_ADDRESS + itemCounter.ToString());
+                        + (endOfDeliveryAddress - 1))); column = (column + 1)) {
+                report.SetCellValue(1, column, ExportStrings.EXCEL_DELIVERY_ADDRESS + itemCounter.ToString());
                 itemCounter = (itemCounter + 1);
             }
             int backAddressColumn = (deliveryAddressColumn + endOfDeliveryAddress);

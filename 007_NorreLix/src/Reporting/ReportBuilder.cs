@@ -122,7 +122,7 @@ namespace Reporting {
 		private decimal value;
 		public DecimalFilter() : base(RowFilter.FilterKind.Decimal)
 		{
-			Value = new decimal(0, 0, 0, false, 1);
+			Value = 0.0m;
 			Condition = FilterCondition.Equal;
 		}
 		/// <summary>

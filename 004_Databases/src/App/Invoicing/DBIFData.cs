@@ -279,7 +279,7 @@ namespace App.Invoicing
             this.ShowOpenOnlyInQuoteList = false;
             this.InvToPOUseCustomerDelAddress = false;
             this.InvoicesSpecificStartDateUse = false;
-            this.InvoicesSpecificStartDate = new DateTime(0x7d7, 1, 1);
+            this.InvoicesSpecificStartDate = new DateTime(2007, 1, 1);
             this.DefaultPaymentTermIndex = 1;
             this.PDFFileNamePrefix = "";
             this.NoSelectContactOnNew = false;
@@ -287,7 +287,7 @@ namespace App.Invoicing
             this.InvoiceDateSameAsLast = false;
             this.SalesMarginEnabled = false;
             this.SalesMargin = new MarginRate();
-            this.SalesMargin.SetValue(new decimal(100, 0, 0, false, 1));
+            this.SalesMargin.SetValue(10.0m);
             this.LoadAllItems = false;
         }
 
@@ -713,7 +713,7 @@ namespace App.Invoicing
     {
         public Amount()
         {
-            this.value = new decimal(0, 0, 0, false, 1);
+            this.value = 0.0m;
             this.ID = -1;
         }
 
@@ -797,8 +797,8 @@ namespace App.Invoicing
         {
             this.name = "";
             this.code = "";
-            this.rate = new decimal(10, 0, 0, false, 1);
-            this.discount = new decimal(0, 0, 0, false, 1);
+            this.rate = 1.0m;
+            this.discount = 0.0m;
             this.limit = new Amount();
             this.defaultText = "";
             this.notes = "";
@@ -810,8 +810,8 @@ namespace App.Invoicing
         {
             this.name = "";
             this.code = "";
-            this.rate = new decimal(10, 0, 0, false, 1);
-            this.discount = new decimal(0, 0, 0, false, 1);
+            this.rate = 1.0m;
+            this.discount = 0.0m;
             this.limit = new Amount();
             this.defaultText = "";
             this.notes = "";
@@ -894,8 +894,8 @@ namespace App.Invoicing
             this.title = "";
             this.subtitle = "";
             this.reference = "";
-            this.quantity = new decimal(10, 0, 0, false, 1);
-            this.factor = new decimal(10, 0, 0, false, 1);
+            this.quantity = 1.0m;
+            this.factor = 1.0m;
             this.date = Factory.Create();
             this.visible = true;
             this.notes = "";
@@ -907,8 +907,8 @@ namespace App.Invoicing
             this.title = "";
             this.subtitle = "";
             this.reference = "";
-            this.quantity = new decimal(10, 0, 0, false, 1);
-            this.factor = new decimal(10, 0, 0, false, 1);
+            this.quantity = 1.0m;
+            this.factor = 1.0m;
             this.date = Factory.Create();
             this.visible = true;
             this.notes = "";
@@ -1186,13 +1186,13 @@ namespace App.Invoicing
             this.salutation = AppStrings.SALUTATION_EMAIL_HELLO;
             this.subject = AppStrings.INVOICE_FROM_SUBJECT;
             this.messageBody = "";
-            this.referenceDate = new DateTime(0x7d7, 1, 1);
+            this.referenceDate = new DateTime(2007, 1, 1);
             this.footerText = "";
             this.flag1 = true;
             this.flag2 = true;
             this.placeholders = new PlaceholderRecord();
             this.extraText = "";
-            this.limit = 0x19;
+            this.limit = 25;
             this.text13 = "";
             this.text14 = "";
             this.text15 = "";
@@ -1214,8 +1214,7 @@ namespace App.Invoicing
 
         public object Clone()
         {
-            ReportOptions copy = (ReportOptions) ObjectCloner.Copy(this);
-            return copy;
+            return ObjectCloner.Copy(this);
         }
     }
 
@@ -1224,7 +1223,7 @@ namespace App.Invoicing
         public PaymentRecord()
         {
             this.date = Factory.Create();
-            this.amount = new decimal(0, 0, 0, false, 1);
+            this.amount = 0.0m;
             this.reference = "";
             this.method = "";
             this.notes = "";
@@ -1298,10 +1297,10 @@ namespace App.Invoicing
             this.extra1 = "";
             this.extra2 = "";
             this.ID = -1;
-            this.Balance = new decimal(0, 0, 0, false, 1);
-            this.NetTotal = new decimal(0, 0, 0, false, 1);
-            this.GrossTotal = new decimal(0, 0, 0, false, 1);
-            this.ReminderDate = new DateTime(0x7c6, 1, 1);
+            this.Balance = 0.0m;
+            this.NetTotal = 0.0m;
+            this.GrossTotal = 0.0m;
+            this.ReminderDate = new DateTime(1990, 1, 1);
         }
 
         public Transaction(SourceRecord source, TransactionKind kind)
@@ -1334,7 +1333,7 @@ namespace App.Invoicing
             this.instanceNumber = instanceCounter;
             this.source = source;
             this.Kind = kind;
-            this.ReminderDate = new DateTime(0x7c6, 1, 1);
+            this.ReminderDate = new DateTime(1990, 1, 1);
             if (source != null)
             {
                 this.showTax = source.GetSettings().GetShowTax();
@@ -1518,11 +1517,11 @@ namespace App.Invoicing
             {
                 return false;
             }
-            int num = this.GetMode();
-            if (IntCompare.AreEqual(ref num, other.GetMode()))
+            int mode = this.GetMode();
+            if (IntCompare.AreEqual(ref mode, other.GetMode()))
             {
-                int num2 = this.GetDays();
-                if (IntCompare.AreEqual(ref num2, other.GetDays()))
+                int days = this.GetDays();
+                if (IntCompare.AreEqual(ref days, other.GetDays()))
                 {
                     return StringCompare.AreEqual(TermsText.Describe(this), TermsText.Describe(other));
                 }

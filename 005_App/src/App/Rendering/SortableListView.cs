@@ -15,7 +15,7 @@ namespace App.Rendering
 		private ItemChangedHandler itemChangedHandler;
 
 		private const int LVM_FIRST = 0x1000;
-		private const int LVM_GETCOLUMNORDERARRAY = 4096 + 59;
+		private const int LVM_GETCOLUMNORDERARRAY = LVM_FIRST + 59;
 		private const int WM_HSCROLL = 0x0114;
 		private const int WM_VSCROLL = 0x0115;
 		private const int WM_SIZE = 0x0005;
@@ -93,19 +93,19 @@ namespace App.Rendering
 			//notification from the header control
 			switch (msg.Msg)
 			{
-				case 5:
-				case 0x0114:
-				case 0x0115:
+				case WM_SIZE:
+				case WM_HSCROLL:
+				case WM_VSCROLL:
 
 					SetHeaderState(false);
 
 					break;
 				//NOTIFY message from Header control
-				case 78:
+				case WM_NOTIFY:
 					//Get the Header Notify structure
 					SortableListView.NmHeader header = (NmHeader)Marshal.PtrToStructure(msg.LParam, typeof(NmHeader));
 
-					if (header.code == -310 || header.code == -300 || header.code == -320)
+					if (header.code == HDN_BEGINDRAG || header.code == HDN_ITEMCHANGINGA || header.code == HDN_ITEMCHANGINGW)
 					{
 						SetHeaderState(false);
 					}
