@@ -65,9 +65,9 @@ namespace Reporting {
 	{
 		private ReportColumn column;
 		private float width;
-		public ColumnSizing(ReportColumn x)
+		public ColumnSizing(ReportColumn column)
 		{
-			Column = x;
+			Column = column;
 			Width = 10f;
 		}
 		/// <summary>
@@ -169,10 +169,10 @@ namespace Reporting {
 		private float scale;
 		private float offset;
 		private int currentIndex = -1;
-		public ColumnMeasurer(ab x)
+		public ColumnMeasurer(ab columns)
 		{
-			columns = x;
-			bounds = new ColumnBound[Slot186.axt(x.Columns)];
+			this.columns = columns;
+			bounds = new ColumnBound[Slot186.axt(columns.Columns)];
 		}
 	}
 
@@ -186,15 +186,15 @@ namespace Reporting {
 		private PrintDocument document;
 		private bool firstPage = true;
 		private ReportPaginator.DrawContext context = new ReportPaginator.DrawContext();
-		public ReportPrintJob(ad x, PrintDocument y)
+		public ReportPrintJob(ad reportData, PrintDocument document)
 		{
 			paginator = new ReportPaginator();
 			paginator.xj(true);
-			document = y;
-			renderer = new GroupsRenderer(paginator, x);
-			Slot46.amy(y, new PrintEventHandler(aen));
-			Slot37.amg(y, new PrintPageEventHandler(aeo));
-			Slot242.bch(y, new PrintEventHandler(aep));
+			this.document = document;
+			renderer = new GroupsRenderer(paginator, reportData);
+			Slot46.amy(document, new PrintEventHandler(aen));
+			Slot37.amg(document, new PrintPageEventHandler(aeo));
+			Slot242.bch(document, new PrintEventHandler(aep));
 		}
 		public void Dispose()
 		{
@@ -309,10 +309,10 @@ namespace Reporting {
 			afh(new List<ReportColumn>());
 			PrimaryFilterDataName = "";
 		}
-		public ColumnList(ReportColumn[] x)
+		public ColumnList(ReportColumn[] columns)
 		{
 			afh(new List<ReportColumn>());
-			Slot199.ayt(afg(), x);
+			Slot199.ayt(afg(), columns);
 		}
 		/// <summary>
 		/// Compares the columns of two lists one by one.
@@ -364,9 +364,9 @@ namespace Reporting {
 		private List<decimal?> totals;
 		private List<string> totalsDataNames;
 		private ReportDefinition definition;
-		public GroupSection(ReportDefinition x)
+		public GroupSection(ReportDefinition definition)
 		{
-			Definition = x;
+			Definition = definition;
 			GroupData = new List<IValueFormatter>();
 			Totals = new List<decimal?>();
 			TotalsDataNames = new List<string>();
@@ -437,24 +437,24 @@ namespace Reporting {
 		private int yOffsetForFirstTitles;
 		private ad groups;
 		private ArrayList afv = new ArrayList();
-		public GroupsRenderer(ReportPaginator x, ad y) : base(x, new ab(y))
+		public GroupsRenderer(ReportPaginator paginator, ad groups) : base(paginator, new ab(groups))
 		{
-			Groups = y;
+			Groups = groups;
 			YOffsetForFirstTitles = 0;
 			if (aga().ShowReportTitle)
 			{
-				x.xh(y.Definition.Title);
+				paginator.xh(groups.Definition.Title);
 			}
 			else
 			{
-				x.xh("");
+				paginator.xh("");
 			}
 			Slot151.avb(afv, new ReportPaginator.ColumnTitlesElement(ze(), ym().ve(), ym().vf(), ym()));
 			bool alt = false;
 			Color colRow = Slot193.ayh();
 			foreach (GroupSection grp in Groups.Groups)
 			{
-				if (y.Definition.nj())
+				if (groups.Definition.nj())
 				{
 					if (alt)
 					{
@@ -467,16 +467,16 @@ namespace Reporting {
 						alt = true;
 					}
 				}
-				afy(grp, y.Definition, ym(), colRow);
+				afy(grp, groups.Definition, ym(), colRow);
 			}
-			if (!y.Definition.nj())
+			if (!groups.Definition.nj())
 			{
-				if (null != y.Totals)
+				if (null != groups.Totals)
 				{
-					if (SharedSlotMikeTwo.ajc(y.Totals) > 0)
+					if (SharedSlotMikeTwo.ajc(groups.Totals) > 0)
 					{
 						Slot151.avb(afv, new ReportPaginator.TotalsRuleElement(ze(), aga().OverallTotalsLineThickness, aga().OverallTotalsLineColour, ym()));
-						string[] rowData = ym().vk(Slot126.atd(Slot28.alo(y.Groups, 0).GroupData, 0), y.Totals);
+						string[] rowData = ym().vk(Slot126.atd(Slot28.alo(groups.Groups, 0).GroupData, 0), groups.Totals);
 						ReportPaginator.TotalsRowElement st = new ReportPaginator.TotalsRowElement(ze(), rowData, ym().vg(), aga().OverallTotalsFontSizeOverBase, FontStyle.Bold, Slot193.ayh(), ym());
 						st.yi(aga().OverallTotalsColour);
 						Slot151.avb(afv, st);

@@ -53,10 +53,10 @@ namespace Reporting {
 			private Color background = Slot175.awx();
 			private RectangleF area = default(RectangleF);
 			private int lineCount = 1;
-			public LayoutElement(ReportPaginator x, ab cr)
+			public LayoutElement(ReportPaginator paginator, ab columns)
 			{
-				columns = cr;
-				paginator = x;
+				this.columns = columns;
+				this.paginator = paginator;
 				if (null == registry)
 					registry = new ArrayList() ;
 			}
@@ -68,7 +68,7 @@ namespace Reporting {
 			private string titleText;
 			private string leftText;
 			private int cachedHeight = -1;
-			public TitleElement(ReportPaginator x, string text, string dataOnLeft, ab cr) : base(x, cr)
+			public TitleElement(ReportPaginator paginator, string text, string dataOnLeft, ab columns) : base(paginator, columns)
 			{
 				titleText = SharedSlotAlpha.age(text, "");
 				leftText = dataOnLeft;
@@ -81,7 +81,7 @@ namespace Reporting {
 			private FontStyle textStyle;
 			private TextAlignment textAlignment;
 			private int textHeight;
-			public FormattedTextElement(ReportPaginator x, string text, TextAlignment alignment, int height, FontStyle style, ab cr) : base(x, cr)
+			public FormattedTextElement(ReportPaginator paginator, string text, TextAlignment alignment, int height, FontStyle style, ab columns) : base(paginator, columns)
 			{
 				formattedText = text;
 				textAlignment = alignment;
@@ -96,7 +96,7 @@ namespace Reporting {
 		public sealed partial class SpacerElement : ReportPaginator.LayoutElement
 		{
 			private float spaceHeight;
-			public SpacerElement(ReportPaginator x, float height, ab cr) : base(x, cr)
+			public SpacerElement(ReportPaginator paginator, float height, ab columns) : base(paginator, columns)
 			{
 				spaceHeight = height;
 			}
@@ -109,7 +109,7 @@ namespace Reporting {
 		{
 			private int lineHeight = 1;
 			private Color lineColor = Slot175.awx();
-			public RuleElement(ReportPaginator x, int height, Color col, ab cr) : base(x, cr)
+			public RuleElement(ReportPaginator paginator, int height, Color col, ab columns) : base(paginator, columns)
 			{
 				lineHeight = height;
 				lineColor = col;
@@ -123,7 +123,7 @@ namespace Reporting {
 		{
 			private int lineHeight = 1;
 			private Color lineColor = Slot175.awx();
-			public TotalsRuleElement(ReportPaginator x, int height, Color col, ab cr) : base(x, cr)
+			public TotalsRuleElement(ReportPaginator paginator, int height, Color col, ab columns) : base(paginator, columns)
 			{
 				lineHeight = height;
 				lineColor = col;
@@ -133,7 +133,7 @@ namespace Reporting {
 		public sealed partial class LabelElement : ReportPaginator.LayoutElement
 		{
 			private string labelText = "";
-			public LabelElement(ReportPaginator x, string text, ab cr) : base(x, cr)
+			public LabelElement(ReportPaginator paginator, string text, ab columns) : base(paginator, columns)
 			{
 				labelText = text;
 			}
@@ -143,7 +143,7 @@ namespace Reporting {
 		{
 			protected ArrayList children = new ArrayList();
 			private string caption = "";
-			public ContainerElement(ReportPaginator x, string text, ab cr) : base(x, cr)
+			public ContainerElement(ReportPaginator paginator, string text, ab columns) : base(paginator, columns)
 			{
 				caption = text;
 			}
@@ -152,7 +152,7 @@ namespace Reporting {
 		public sealed partial class HeaderElement : ReportPaginator.LayoutElement
 		{
 			private string headerText = "";
-			public HeaderElement(ReportPaginator x, string text, ab cr) : base(x, cr)
+			public HeaderElement(ReportPaginator paginator, string text, ab columns) : base(paginator, columns)
 			{
 				headerText = text;
 			}
@@ -176,7 +176,7 @@ namespace Reporting {
 			private string titleText = "";
 			private bool hasTitle = true;
 
-			public ColumnHeaderElement(ReportPaginator x, string dataOnLeft, string text, string[] colsDataText, string[] colsDataFormats, int height, ab cr) : base(x, cr)
+			public ColumnHeaderElement(ReportPaginator paginator, string dataOnLeft, string text, string[] colsDataText, string[] colsDataFormats, int height, ab columns) : base(paginator, columns)
 			{
 				leftText = dataOnLeft;
 				titleText = text;
@@ -227,7 +227,7 @@ namespace Reporting {
 			private FontStyle rowStyle;
 			private Color rowColor = Slot193.ayh();
 
-			public TotalsRowElement(ReportPaginator x, string[] colsData, TextAlignment[] colsAligns, int height, FontStyle style, Color col, ab cr) : base(x, cr)
+			public TotalsRowElement(ReportPaginator paginator, string[] colsData, TextAlignment[] colsAligns, int height, FontStyle style, Color col, ab columns) : base(paginator, columns)
 			{
 				rowColor = col;
 				rowData = colsData;
@@ -244,7 +244,7 @@ namespace Reporting {
 			private RectangleF[] titleBounds;
 			private TextAlignment[] titleAligns;
 
-			public ColumnTitlesElement(ReportPaginator x, string[] colsData, TextAlignment[] colsAligns, ab cr) : base(x, cr)
+			public ColumnTitlesElement(ReportPaginator paginator, string[] colsData, TextAlignment[] colsAligns, ab columns) : base(paginator, columns)
 			{
 				titles = colsData;
 				titleAligns = colsAligns;

@@ -18,10 +18,10 @@ namespace App.Rendering
 
 		ReportPresenter formInstance;
 
-		public LayoutController(IBoundsReceiver e, ReportPresenter m)
+		public LayoutController(IBoundsReceiver receiver, ReportPresenter presenter)
 		{
-			formInstance = m;
-			split = e;
+			formInstance = presenter;
+			split = receiver;
 		}
 
 		private PointF SplitMousePt = new PointF(0,0);
