@@ -5,11 +5,11 @@ namespace App.Data
     public sealed partial class ItemCollection
     {
         /// <summary>
-        /// Sets the Paras list this ItemCollection holds.
+        /// Sets the Columns list this ItemCollection holds.
         /// </summary>
-        private void Init(List<GridColumn> Paras)
+        private void Init(List<GridColumn> Columns)
         {
-            this.Paras = Paras;
+            this.Columns = Columns;
         }
     }
 }

@@ -9,24 +9,24 @@ namespace App.Data
     /// </summary>
     public sealed partial class ItemCollection
     {
-        List<GridColumn> Paras;
+        List<GridColumn> Columns;
         /// <summary>
-        /// Constructs this ItemCollection with an empty Paras array.
+        /// Constructs this ItemCollection with an empty Columns array.
         /// </summary>
         public ItemCollection()
         {
             Init(new List<GridColumn>());
         }
         /// <summary>
-        /// Constructs this ItemCollection with the specified Paras array.
+        /// Constructs this ItemCollection with the specified Columns array.
         /// </summary>
-        public ItemCollection(GridColumn[] Paras)
+        public ItemCollection(GridColumn[] Columns)
         {
             Init(new List<GridColumn>());
-            this.Paras.AddRange(Paras);
+            this.Columns.AddRange(Columns);
         }
         /// <summary>
-        /// Indicates whether some object is equal to this one. They're equal if the underlying Para lists have the same contents.  
+        /// Indicates whether some object is equal to this one. They're equal if the underlying column lists have the same contents.  
         /// </summary>
         public override bool Equals(object obj)
         {
@@ -41,16 +41,16 @@ namespace App.Data
             {
                 return false;
             }
-            ItemCollection L = (ItemCollection)obj;
+            ItemCollection other = (ItemCollection)obj;
 
-            if (L.Paras.Count == Paras.Count)
+            if (other.Columns.Count == Columns.Count)
             {
                 // same capacity, check equality...
                 // Iterate up to the capacity and check whether this thing's indexed element is equal to the passed thing's.
-                for (int i = 0; i < Paras.Count; i++)
+                for (int i = 0; i < Columns.Count; i++)
                 {
                     // return false if they're distinguishable...
-                    if (!object.Equals(Paras[i], L.Paras[i]))
+                    if (!object.Equals(Columns[i], other.Columns[i]))
                     {
                         return false;
                     }
