@@ -26,17 +26,17 @@ namespace App.Rendering {
 			/// <summary>Analogue of PaintValue</summary>
 			/// <param name="e">The drawing context</param>
 			public override void PaintValue(System.Drawing.Design.PaintValueEventArgs e) {
-				if (StaticHolder057.fbt(e) != null) {
-					HatchStyle eStyle = (HatchStyle)StaticHolder057.fbt(e);
-					System.Drawing.Rectangle rcRect = StaticHolder032.ezt(e);
+				if (e.Value != null) {
+					HatchStyle eStyle = (HatchStyle)e.Value;
+					System.Drawing.Rectangle rcRect = e.Bounds;
 					System.Drawing.Brush objBrush = ib.dmz(eStyle, to.ekt(), un.emr());
 					try {
-						System.Drawing.Drawing2D.GraphicsState objGraphicsState = xw.etr(vy.epp(e));
-						hd.dlb(vy.epp(e), new System.Drawing.Point(StaticHolder260.fsa(ref rcRect), StaticHolder234.fpy(ref rcRect)));
-						tr.ekz(vy.epp(e), objBrush, rcRect);
-						uz.enp(vy.epp(e), objGraphicsState);
+						System.Drawing.Drawing2D.GraphicsState objGraphicsState = e.Graphics.Save();
+						hd.dlb(e.Graphics, new System.Drawing.Point(StaticHolder260.fsa(ref rcRect), StaticHolder234.fpy(ref rcRect)));
+						e.Graphics.FillRectangle(objBrush, rcRect);
+						e.Graphics.Restore(objGraphicsState);
 					} finally {
-						ly.dur(objBrush);
+						objBrush.Dispose();
 					}
 				}
 			}

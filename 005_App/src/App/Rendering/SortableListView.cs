@@ -58,7 +58,7 @@ namespace App.Rendering
 			lq.dub(this, true);
 
 			//My list would always be in Details mode
-			ks.dsf(this, System.Windows.Forms.View.Details);
+			View = System.Windows.Forms.View.Details;
 
 			ju.dqh(this, true);
 

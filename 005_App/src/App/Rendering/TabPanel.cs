@@ -70,16 +70,16 @@ namespace App.Rendering
 			InitializeComponent();
 
 			//Double-buffering
-			zj.ewt(this, ControlStyles.UserPaint, true);
-			zj.ewt(this, ControlStyles.AllPaintingInWmPaint, true);
-			zj.ewt(this, ControlStyles.DoubleBuffer, true);
-			zj.ewt(this, ControlStyles.ResizeRedraw, true);
-			zj.ewt(this, ControlStyles.SupportsTransparentBackColor, true);
+			SetStyle(ControlStyles.UserPaint, true);
+			SetStyle(ControlStyles.AllPaintingInWmPaint, true);
+			SetStyle(ControlStyles.DoubleBuffer, true);
+			SetStyle(ControlStyles.ResizeRedraw, true);
+			SetStyle(ControlStyles.SupportsTransparentBackColor, true);
 			initialized = false;
 
-			wc.epx(this, new System.Windows.Forms.ControlEventHandler(HandleControlAdded));
-			vd.enx(this, new System.Windows.Forms.ControlEventHandler(HandleControlRemoved));
-			ue.elz(this, new System.EventHandler(HandleTabChanged));
+			ControlAdded += new System.Windows.Forms.ControlEventHandler(HandleControlAdded);
+			ControlRemoved += new System.Windows.Forms.ControlEventHandler(HandleControlRemoved);
+			SelectedIndexChanged += new System.EventHandler(HandleTabChanged);
 
 			imageList = new ImageList();
 			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(TabPanel));
