@@ -193,7 +193,7 @@ namespace Reporting {
 			this.document = document;
 			renderer = new GroupsRenderer(paginator, reportData);
 			Slot46.amy(document, new PrintEventHandler(aen));
-			Slot37.amg(document, new PrintPageEventHandler(aeo));
+			document.PrintPage += new PrintPageEventHandler(aeo);
 			Slot242.bch(document, new PrintEventHandler(aep));
 		}
 		public void Dispose()
@@ -201,7 +201,7 @@ namespace Reporting {
 			if (null != document)
 			{
 				Slot190.ayb(document, new PrintEventHandler(aen));
-				Slot181.axj(document, new PrintPageEventHandler(aeo));
+				document.PrintPage -= new PrintPageEventHandler(aeo);
 				Slot172.awr(document, new PrintEventHandler(aep));
 			}
 		}
