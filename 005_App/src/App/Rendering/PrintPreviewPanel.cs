@@ -9,7 +9,7 @@ namespace App.Rendering
 {
 	public partial class PrintPreviewPanel : System.Windows.Forms.UserControl, System.IDisposable, IBoundsReceiver
 	{
-		#region Data Memebers
+		#region Data Members
 		private System.ComponentModel.IContainer components;
 
 		private System.Windows.Forms.Timer timer;

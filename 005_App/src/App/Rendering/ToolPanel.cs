@@ -5,7 +5,7 @@ namespace App.Rendering
 {
 	public partial class ToolPanel : System.Windows.Forms.UserControl, IElementVisitor
 	{
-		#region Data Memebers
+		#region Data Members
 		private System.ComponentModel.IContainer components;
 		private TemplateControl valueControl;
 		private DashStyleEditor dashStyleEditor;
